@@ -1,0 +1,18 @@
+using ModelReplacement;
+using UnityEngine;
+
+namespace ModelReplacement
+{
+    /// <summary>
+    /// Unlike the other models, this type sits in the ModelReplacement namespace.
+    /// </summary>
+    public class PARTYSET : BodyReplacementBase
+    {
+        protected override GameObject LoadAssetsAndReturnModel()
+        {
+            // Must name a GameObject in the bundle; LoadAsset returns null otherwise.
+            string name = "PartySet";
+            return Assets.MainAssetBundle.LoadAsset<GameObject>(name);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using BepInEx;
+using UnityEngine;
+using ModelReplacement;
+public class SLAYT : BodyReplacementBase
+{
+    /// <summary>
+    /// Asset name must match the prefab name in MainAssetBundle exactly.
+    /// </summary>
+    protected override GameObject LoadAssetsAndReturnModel()
+    {
+        string assetPath = "SLAYT";
+        // MainAssetBundle must already be loaded by Assets.PopulateAssets before this runs.
+        return Assets.MainAssetBundle.LoadAsset<GameObject>(assetPath);
+    }
+}
