@@ -78,6 +78,7 @@ namespace ModelReplacement
             // least once.
             string[] enableModelForSuitNames = suitNamesToEnableModel.Value.Split(',');
             foreach (var suitName in enableModelForSuitNames){     
+                ModelReplacementAPI.RegisterSuitModelReplacement(suitName, typeof(MRGLAMROCKFREDDY));
                 // Suit names passed to the API are fixed strings that must match the in-game suit
                 // names exactly.
                 ModelReplacementAPI.RegisterSuitModelReplacement("FNAF Freddy", typeof(MRGLAMROCKFREDDY ));
