@@ -36,8 +36,8 @@ public class StartTests
         var (output, config) = RunExample(null, "FNAF Freddy", "Caramel OG");
 
         Assert.Contains("Plugin com.galvovia.choryandfreddy is loaded!", output);
-        Assert.Contains("FNAF Freddy: Glamrock freddy" + "\n", output);
-        Assert.Contains("Caramel OG: Finalnail" + "\n", output);
+        Assert.Contains("FNAF Freddy: Glamrock freddy\n", output);
+        Assert.Contains("Caramel OG: Finalnail\n", output);
         Assert.Contains("Enable Model for all Suits = false", config);
         Assert.Contains("Enable Model as default = false", config);
         Assert.Contains("Suits to enable Model for = Default,Orange suit", config);
