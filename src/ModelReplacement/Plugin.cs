@@ -79,49 +79,49 @@ namespace ModelReplacement
             string[] enableModelForSuitNames = suitNamesToEnableModel.Value.Split(',');
             foreach (var suitName in enableModelForSuitNames){     
                 ModelReplacementAPI.RegisterSuitModelReplacement(suitName, typeof(MRGLAMROCKFREDDY));
-                // Suit names passed to the API are fixed strings that must match the in-game suit
-                // names exactly.
-                ModelReplacementAPI.RegisterSuitModelReplacement("FNAF Freddy", typeof(MRGLAMROCKFREDDY ));
-                ModelReplacementAPI.RegisterSuitModelReplacement("FNAF Shattered Chica", typeof(MRSHATCHICABLEND ));
-                ModelReplacementAPI.RegisterSuitModelReplacement("FNAF Wet Floor Bot", typeof(WET_FLOOR_V7));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Other Minnie Min", typeof(MOUSEMOUSE));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Caramel OG", typeof(FINALNAIL));
-                ModelReplacementAPI.RegisterSuitModelReplacement("FNAF HAR HAR HAR HAR HAR", typeof(FRED));
-                ModelReplacementAPI.RegisterSuitModelReplacement("FNAF Ricky", typeof(RICK));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Heavy Smoker", typeof(DRUGBIRD));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Elf", typeof(ELF));
-                ModelReplacementAPI.RegisterSuitModelReplacement("BG Radmoonkie", typeof(RADMAN));
-                ModelReplacementAPI.RegisterSuitModelReplacement("BG Mumu", typeof(MUMAN));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Other Silly", typeof(RAT));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Other Stinky", typeof(SMELLYTESTFBX));
-                ModelReplacementAPI.RegisterSuitModelReplacement("FNAF Perhaps a little silly", typeof(CHORY));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Blank", typeof(VTWOLC));
-                ModelReplacementAPI.RegisterSuitModelReplacement("FNAF Chica", typeof(GLAMROCKCHICA));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Winter", typeof(WINTER));
-                ModelReplacementAPI.RegisterSuitModelReplacement("FNAF Monty", typeof(MONTY));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Caramel", typeof(FINALTOOTH));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Hay", typeof(OVERALLS));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Fake Drip", typeof(LATINA));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Other Fancy", typeof(FANCYFART));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Sleepy", typeof(PJS));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Confetti", typeof(GAMER));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Cozy", typeof(COZYTWO));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Love Coach", typeof(MAMALOVE));
-                ModelReplacementAPI.RegisterSuitModelReplacement("BG Adorable", typeof(ADORABLE));
-                ModelReplacementAPI.RegisterSuitModelReplacement("BG Cutie", typeof(CUTIE));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Hippie", typeof(HIPTWO));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Nurse", typeof(NURSETWO));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Other Baby Eater", typeof(MANBABY));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Bubblegum", typeof(BIMBOOB));
-                ModelReplacementAPI.RegisterSuitModelReplacement("BG Xandra", typeof(XANDRATWO));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Blank3", typeof(OLDTESTTHREE));
-                ModelReplacementAPI.RegisterSuitModelReplacement("BG Pimp", typeof(PIMP));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Hat", typeof(SLAYT));
-                // LMAO is registered for three different suit names.
-                ModelReplacementAPI.RegisterSuitModelReplacement("Big Bertha", typeof(LMAO));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Weird Frog", typeof(LMAO));
-                ModelReplacementAPI.RegisterSuitModelReplacement("Rat Maid", typeof(LMAO));
             }
+            // Suit names passed to the API are fixed strings that must match the in-game suit
+            // names exactly.
+            ModelReplacementAPI.RegisterSuitModelReplacement("FNAF Freddy", typeof(MRGLAMROCKFREDDY ));
+            ModelReplacementAPI.RegisterSuitModelReplacement("FNAF Shattered Chica", typeof(MRSHATCHICABLEND ));
+            ModelReplacementAPI.RegisterSuitModelReplacement("FNAF Wet Floor Bot", typeof(WET_FLOOR_V7));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Other Minnie Min", typeof(MOUSEMOUSE));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Caramel OG", typeof(FINALNAIL));
+            ModelReplacementAPI.RegisterSuitModelReplacement("FNAF HAR HAR HAR HAR HAR", typeof(FRED));
+            ModelReplacementAPI.RegisterSuitModelReplacement("FNAF Ricky", typeof(RICK));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Heavy Smoker", typeof(DRUGBIRD));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Elf", typeof(ELF));
+            ModelReplacementAPI.RegisterSuitModelReplacement("BG Radmoonkie", typeof(RADMAN));
+            ModelReplacementAPI.RegisterSuitModelReplacement("BG Mumu", typeof(MUMAN));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Other Silly", typeof(RAT));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Other Stinky", typeof(SMELLYTESTFBX));
+            ModelReplacementAPI.RegisterSuitModelReplacement("FNAF Perhaps a little silly", typeof(CHORY));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Blank", typeof(VTWOLC));
+            ModelReplacementAPI.RegisterSuitModelReplacement("FNAF Chica", typeof(GLAMROCKCHICA));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Winter", typeof(WINTER));
+            ModelReplacementAPI.RegisterSuitModelReplacement("FNAF Monty", typeof(MONTY));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Caramel", typeof(FINALTOOTH));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Hay", typeof(OVERALLS));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Fake Drip", typeof(LATINA));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Other Fancy", typeof(FANCYFART));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Sleepy", typeof(PJS));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Confetti", typeof(GAMER));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Cozy", typeof(COZYTWO));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Love Coach", typeof(MAMALOVE));
+            ModelReplacementAPI.RegisterSuitModelReplacement("BG Adorable", typeof(ADORABLE));
+            ModelReplacementAPI.RegisterSuitModelReplacement("BG Cutie", typeof(CUTIE));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Hippie", typeof(HIPTWO));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Nurse", typeof(NURSETWO));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Other Baby Eater", typeof(MANBABY));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Bubblegum", typeof(BIMBOOB));
+            ModelReplacementAPI.RegisterSuitModelReplacement("BG Xandra", typeof(XANDRATWO));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Blank3", typeof(OLDTESTTHREE));
+            ModelReplacementAPI.RegisterSuitModelReplacement("BG Pimp", typeof(PIMP));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Caramel Hat", typeof(SLAYT));
+            // LMAO is registered for three different suit names.
+            ModelReplacementAPI.RegisterSuitModelReplacement("Big Bertha", typeof(LMAO));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Weird Frog", typeof(LMAO));
+            ModelReplacementAPI.RegisterSuitModelReplacement("Rat Maid", typeof(LMAO));
 
             // PatchAll applies every Harmony patch attribute found in this assembly.
             var harmony = new Harmony("com.galvovia.choryandfreddy");
