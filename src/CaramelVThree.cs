@@ -5,8 +5,8 @@ public class CARAMELVTHREE : ModelReplacement.BodyReplacementBase
 {
     protected override GameObject LoadAssetsAndReturnModel()
     {
-        string text = "CaramelVThree";
+        string assetPath = "CaramelVThree";
         // The name must match the prefab's name inside the asset bundle exactly.
-        return ModelReplacement.Assets.MainAssetBundle.LoadAsset<GameObject>(text);
+        return ModelReplacement.Assets.MainAssetBundle.LoadAsset<GameObject>(assetPath);
     }
 }

@@ -6,7 +6,7 @@ public class HIPPIE : ModelReplacement.BodyReplacementBase
     protected override GameObject LoadAssetsAndReturnModel()
     {
         // This string is the lookup key for the Hippie body prefab.
-        string text = "Hippie";
-        return ModelReplacement.Assets.MainAssetBundle.LoadAsset<GameObject>(text);
+        string assetPath = "Hippie";
+        return ModelReplacement.Assets.MainAssetBundle.LoadAsset<GameObject>(assetPath);
     }
 }
