@@ -1,12 +1,12 @@
 using UnityEngine;
 using ModelReplacement;
 
-public class BEACH : ModelReplacement.BodyReplacementBase
+public class BEACH : BodyReplacementBase
 {
     protected override GameObject LoadAssetsAndReturnModel()
     {
         // Renaming the prefab in the bundle requires changing this string too.
         string assetPath = "Beach";
-        return ModelReplacement.Assets.MainAssetBundle.LoadAsset<GameObject>(assetPath);
+        return Assets.MainAssetBundle.LoadAsset<GameObject>(assetPath);
     }
 }

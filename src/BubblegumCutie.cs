@@ -1,12 +1,12 @@
 using UnityEngine;
 using ModelReplacement;
 
-public class BUBBLEGUMCUTIE : ModelReplacement.BodyReplacementBase
+public class BUBBLEGUMCUTIE : BodyReplacementBase
 {
     protected override GameObject LoadAssetsAndReturnModel()
     {
         // The key must match the bundled prefab name, including its capitalisation.
         string assetPath = "BubblegumCutie";
-        return ModelReplacement.Assets.MainAssetBundle.LoadAsset<GameObject>(assetPath);
+        return Assets.MainAssetBundle.LoadAsset<GameObject>(assetPath);
     }
 }

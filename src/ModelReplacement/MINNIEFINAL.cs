@@ -8,7 +8,7 @@ namespace ModelReplacement
     /// Declared inside the ModelReplacement namespace, unlike the other four models, which sit in
     /// the global namespace.
     /// </summary>
-    public class MINNIEFINAL: ModelReplacement.BodyReplacementBase
+    public class MINNIEFINAL: BodyReplacementBase
     {
         protected override GameObject LoadAssetsAndReturnModel () {
             // Must match the prefab's name inside the bundle; LoadAsset returns null when missing.
