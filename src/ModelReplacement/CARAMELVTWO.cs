@@ -8,8 +8,6 @@ namespace ModelReplacement
         {
 
             string model = "CaramelvTwo";
-            // This class sits inside the ModelReplacement namespace, unlike the other two body
-            // replacements.
             return Assets.MainAssetBundle.LoadAsset<GameObject>(model);
         }
     }

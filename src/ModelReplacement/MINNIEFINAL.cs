@@ -4,10 +4,6 @@ using ModelReplacement.AvatarBodyUpdater;
 
 namespace ModelReplacement
 {
-    /// <summary>
-    /// Declared inside the ModelReplacement namespace, unlike the other four models, which sit in
-    /// the global namespace.
-    /// </summary>
     public class MINNIEFINAL: BodyReplacementBase
     {
         protected override GameObject LoadAssetsAndReturnModel () {

@@ -3,9 +3,6 @@ using UnityEngine;
 
 namespace ModelReplacement
 {
-    /// <summary>
-    /// Unlike the other models, this type sits in the ModelReplacement namespace.
-    /// </summary>
     public class PARTYSET : BodyReplacementBase
     {
         protected override GameObject LoadAssetsAndReturnModel()
